@@ -435,6 +435,8 @@ public class DPGateway_DPTranReport : global::FT.DP.BasePage, global::System.Web
                 htmlWriter.Close();
                 htmlWriter.Dispose();
                 gvDPTranReport.AllowPaging = true;
+                Response.Flush();
+                Response.SuppressContent = true;
                 Response.End();
             } catch (global::System.Exception ex) {
                 global::FT.LogWriter.WriteLog("PaymentGateway/frmFundsTransferReport.aspx", "imgbtnExcel_Click", ex.ToString());

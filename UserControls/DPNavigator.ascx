@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="UserControls_DPNavigator" %>
+<div><a href="DPTranReportM.aspx">Transaction Report</a></div>

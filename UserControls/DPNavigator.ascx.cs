@@ -1,0 +1,2 @@
+public class UserControls_DPNavigator : System.Web.UI.UserControl {
+}

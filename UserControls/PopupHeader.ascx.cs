@@ -1,0 +1,2 @@
+public class UserControls_PopupHeader : System.Web.UI.UserControl {
+}

@@ -1,0 +1,2 @@
+public class DateTimePicker : System.Web.UI.WebControls.TextBox {
+}
