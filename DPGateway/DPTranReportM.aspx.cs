@@ -330,7 +330,6 @@ public class DPGateway_DPTranReport : global::FT.DP.BasePage, global::System.Web
                     + "', '" + EscapeSql(strSessionGroupId)
                     + "', 'N', '" + global::FT.GenericBL.PGConfigManager.PG_DPReportView + "'";
             }
-            dsDPTranDetails = new global::System.Data.DataSet();
             dsDPTranDetails = df.ExecuteDataSet(strQuery, ref nErrorCode, ref strErrorMsg);
             df.CloseConnection();
             if (nErrorCode == 0) {
